@@ -101,6 +101,28 @@ namespace DBStuff
             return barcode;
         }
         /// <summary>
+        /// The photos of a room: those GetFirstBarcode counts, sharing operator, roll, counter and
+        /// date with a scan of code within the dates. Empty when none matches or a query fails.
+        /// </summary>
+        public static List<Fotografie> GetRoomFotografie(string code, DateTime startDate, DateTime endDate)
+        {
+            List<Fotografie> fotografie = new List<Fotografie>();
+            try
+            {
+                var scans = from p in entities.Barcode
+                            where (p.BARCODE == code && p.DATA >= startDate && p.DATA <= endDate)
+                            select new { p.OPERATORE, p.RULLINO, p.CONTATORE, p.DATA };
+                fotografie = (from d in scans.Distinct()
+                              from q in entities.Fotografie
+                              where (q.OPERATORE == d.OPERATORE && q.RULLINO == d.RULLINO && q.CONTATORE == d.CONTATORE && q.DATA == d.DATA)
+                              select q).ToList();
+            }
+            catch (Exception)
+            {
+            }
+            return fotografie;
+        }
+        /// <summary>
         /// Returns null when no photo matches or the query throws.
         /// </summary>
         public static Fotografie GetFirstFoto(Barcode barcode)

@@ -2,12 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Input;
-using ExifInterop;
 using Microsoft.Expression.Drawing;
 using System.ComponentModel;
 using System.Windows.Media.Imaging;
 using System.Windows.Controls;
-using MyEnumerators;
 using DBStuff;
 
 namespace Touch

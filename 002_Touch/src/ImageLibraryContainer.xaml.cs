@@ -14,7 +14,6 @@ using System.Windows.Media.Effects;
 using System.Windows.Threading;
 using Microsoft.Surface.Presentation;
 using Microsoft.Surface.Presentation.Controls;
-using Microsoft.Surface.Presentation.Input;
 
 using FluidKit.Controls;
 

@@ -98,7 +98,7 @@ namespace Touch
                 }
                 catch (Exception ex)
                 {
-                    Debug.WriteLine("Error {0]", ex.InnerException != null ? ex.InnerException.Message : ex.Message);
+                    Debug.WriteLine("Error {0}", ex.InnerException != null ? ex.InnerException.Message : ex.Message);
                     Thread.Sleep(500);
                     continue;
                 }

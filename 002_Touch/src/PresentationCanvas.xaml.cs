@@ -39,7 +39,7 @@ namespace Touch
             this.lastTarget = "frame1";
             // The callback runs on a thread-pool thread. The first slide comes after 1000 ms, then
             // one every SlideShowPeriod ms.
-            this.timer = new System.Threading.Timer(state => this.NextSlide(true), this, 1000, Touch.Properties.Settings.Default.SlideShowPeriod);
+            this.timer = new System.Threading.Timer(state => this.NextSlide(true), this, 1000, Properties.Settings.Default.SlideShowPeriod);
             this.scroll.Resume();
         }
 

@@ -1,0 +1,37 @@
+using System;
+using DBStuff;
+
+namespace Touch
+{
+    /// <summary>
+    /// A room as the login screen finds it; the dates are those its photos are looked up in.
+    /// </summary>
+    public class Room
+    {
+        public Room(Rooms room)
+        {
+            Name = room.NAME;
+            Pwd = room.PWD;
+            // No start date: every scan up to the end date; no end date: up to now.
+            StartDate = room.START_DATE.GetValueOrDefault();
+            EndDate = room.END_DATE.HasValue ? room.END_DATE.Value : DateTime.Now;
+        }
+
+        /// <summary>
+        /// fileName: the room's first photo; fotografieCount: the number of its photos.
+        /// </summary>
+        public Room(Rooms room, string fileName, int fotografieCount)
+            : this(room)
+        {
+            FileName = fileName;
+            FotografieCount = fotografieCount;
+        }
+
+        public string Name { get; private set; }
+        public string Pwd { get; private set; }
+        public DateTime StartDate { get; private set; }
+        public DateTime EndDate { get; private set; }
+        public string FileName { get; private set; }
+        public int FotografieCount { get; private set; }
+    }
+}
