@@ -6,23 +6,20 @@ using System.IO;
 namespace Tests
 {
     /// <summary>
-    /// The SQLite file of the test config's Data2006 connection, made anew from the shipped schema.
+    /// The SQLite file of the test config's Data2006 connection. The classes that use it share one
+    /// collection, so that they run one at a time.
     /// </summary>
     public static class Store
     {
-        static readonly object gate = new object();
-        static bool made;
+        public const string Collection = "Data2006 store";
 
-        public static void Make()
+        /// <summary>
+        /// Makes the file anew, with no rows, from the shipped schema.
+        /// </summary>
+        public static void Reset()
         {
-            lock (gate)
-            {
-                if (made)
-                    return;
-                File.Delete("data2006-test.db");
-                Execute(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data2006.sql")));
-                made = true;
-            }
+            File.Delete("data2006-test.db");
+            Execute(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data2006.sql")));
         }
 
         public static void Execute(string sql, params object[] values)

@@ -46,15 +46,17 @@ namespace DBStuff
                               };
                 foreach (var language in languages)
                 {
+                    // A local table, so that the selection stays reset after the load.
+                    Dictionary<string, string> table;
                     // Repeated dictionary elements for the same language merge into one table.
                     if (translators.ContainsKey(language.Language))
                     {
-                        currentTranslator = translators[language.Language];
+                        table = translators[language.Language];
                     }
                     else
                     {
-                        currentTranslator = new Dictionary<string, string>();
-                        translators.Add(language.Language, currentTranslator);
+                        table = new Dictionary<string, string>();
+                        translators.Add(language.Language, table);
                     }
                     foreach (var word in language.Children)
                     {
@@ -62,13 +64,13 @@ namespace DBStuff
                         String translatedWord = word.Attribute("translated").Value;
                         // For a duplicate original word within a language, the last one in the
                         // file wins.
-                        if (currentTranslator.ContainsKey(originalWord))
+                        if (table.ContainsKey(originalWord))
                         {
-                            currentTranslator[originalWord] = translatedWord;
+                            table[originalWord] = translatedWord;
                         }
                         else
                         {
-                            currentTranslator.Add(originalWord, translatedWord);
+                            table.Add(originalWord, translatedWord);
                         }
                     }
                 }                
