@@ -22,8 +22,10 @@ namespace Touch
         protected override void OnStartup(StartupEventArgs e)
         {
             base.OnStartup(e);
-            CacheManager.Start();
             new MainWindow().Show();
+            // After the window, whose login screen makes the context DB's queries share, so that
+            // the cache's timer reads through a context of its own.
+            CacheManager.Start();
         }
     }
 }
