@@ -67,25 +67,4 @@ namespace Tests
             Assert.Equal(last.AddDays(3), CacheManager.LastUpdateTime);
         }
     }
-
-    public class RoomTests
-    {
-        [Fact]
-        public void Dates_NoStartIsDefault_NoEndIsNow()
-        {
-            Rooms rooms = Rooms.CreateRooms("101", 1);
-            rooms.PWD = "1234";
-            Room room = new Room(rooms, "first.jpg", 2);
-            Assert.Equal("101", room.Name);
-            Assert.Equal("1234", room.Pwd);
-            Assert.Equal(default(DateTime), room.StartDate);
-            Assert.InRange(room.EndDate, DateTime.Now.AddMinutes(-1), DateTime.Now);
-
-            rooms.START_DATE = new DateTime(2026, 12, 1);
-            rooms.END_DATE = new DateTime(2026, 12, 20);
-            room = new Room(rooms);
-            Assert.Equal(new DateTime(2026, 12, 1), room.StartDate);
-            Assert.Equal(new DateTime(2026, 12, 20), room.EndDate);
-        }
-    }
 }

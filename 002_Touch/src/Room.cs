@@ -18,20 +18,17 @@ namespace Touch
         }
 
         /// <summary>
-        /// fileName: the room's first photo; fotografieCount: the number of its photos.
+        /// fileName (the room's first photo) and fotografieCount (the number of its photos) are
+        /// not kept: nothing in this version shows them.
         /// </summary>
         public Room(Rooms room, string fileName, int fotografieCount)
             : this(room)
         {
-            FileName = fileName;
-            FotografieCount = fotografieCount;
         }
 
         public string Name { get; private set; }
         public string Pwd { get; private set; }
         public DateTime StartDate { get; private set; }
         public DateTime EndDate { get; private set; }
-        public string FileName { get; private set; }
-        public int FotografieCount { get; private set; }
     }
 }
