@@ -146,14 +146,17 @@ namespace System.Data.Objects
                 command.CommandText = "SELECT * FROM [" + entitySetName + "]";
                 using (DbDataReader reader = command.ExecuteReader())
                 {
+                    // The property of each field, found once for the whole table.
+                    PropertyInfo[] fields = Enumerable.Range(0, reader.FieldCount)
+                        .Select(i => columns.FirstOrDefault(c => string.Equals(c.Name, reader.GetName(i), StringComparison.OrdinalIgnoreCase)))
+                        .ToArray();
                     while (reader.Read())
                     {
                         T row = Activator.CreateInstance<T>();
-                        for (int i = 0; i < reader.FieldCount; i++)
+                        for (int i = 0; i < fields.Length; i++)
                         {
-                            PropertyInfo column = columns.FirstOrDefault(c => string.Equals(c.Name, reader.GetName(i), StringComparison.OrdinalIgnoreCase));
-                            if (column != null)
-                                column.SetValue(row, ToColumnType(reader.GetValue(i), column.PropertyType), null);
+                            if (fields[i] != null)
+                                fields[i].SetValue(row, ToColumnType(reader.GetValue(i), fields[i].PropertyType), null);
                         }
                         rows.Add(row);
                     }
