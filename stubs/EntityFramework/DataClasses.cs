@@ -31,14 +31,10 @@ namespace System.Data.Objects.DataClasses
             return value;
         }
 
-        protected static string SetValidValue(string value, bool isNullable)
-        {
-            if (value == null && !isNullable)
-                throw new ConstraintException("This property cannot be set to a null value.");
-            return value;
-        }
-
-        protected static byte[] SetValidValue(byte[] value, bool isNullable)
+        /// <summary>
+        /// For the string and byte[] columns.
+        /// </summary>
+        protected static T SetValidValue<T>(T value, bool isNullable) where T : class
         {
             if (value == null && !isNullable)
                 throw new ConstraintException("This property cannot be set to a null value.");
