@@ -21,6 +21,7 @@ namespace Tests
                 "<dictionary language='fr'><word original='spiaggia' translated='Plage'/></dictionary></root>");
             LanguageTranslator translator = new LanguageTranslator(path);
             Assert.Equal("spiaggia", translator["spiaggia"]);
+            Assert.Equal("spiaggia", translator.Translate("spiaggia"));
 
             translator.Language = "en";
             Assert.Equal("Beach", translator["spiaggia"]);
@@ -39,6 +40,10 @@ namespace Tests
             Assert.Equal("Dinner", loaded["cena"]);
             Assert.Equal("Cena", loaded["es", "cena"]);
             Assert.Equal("Plage", loaded["fr", "spiaggia"]);
+
+            Assert.True(loaded.Load(path));
+            Assert.Equal("", loaded.Language);
+            Assert.Equal("cena", loaded["cena"]);
         }
 
         [Fact]

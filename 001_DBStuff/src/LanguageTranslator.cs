@@ -31,8 +31,9 @@ namespace DBStuff
             // new entries.
             translators.Clear();
             // Resets the selection, so Language must be set again after every Load before
-            // one-argument lookups translate.
+            // one-argument lookups translate; until then Language reports none.
             currentTranslator = null;
+            language = "";
             try
             {
                 XDocument doc = XDocument.Load(fileName);
