@@ -135,7 +135,7 @@ namespace Touch
         private void OkClick(object sender, GenericEventArgs e)
         {
             string roomNumber = lblRoomNumber.Text;
-            if (roomNumber == "9999" && lblPassword.Password == "9999")
+            if (roomNumber == Properties.Settings.Default.QuitRoom && lblPassword.Password == Properties.Settings.Default.QuitPassword)
                 Application.Current.Shutdown();
             else
             {
