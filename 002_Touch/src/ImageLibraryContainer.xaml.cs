@@ -46,6 +46,7 @@ namespace Touch
        int totalPictures = 0;
        int preloadedPictures = 0;
        bool stopLoading = false;
+       bool loaderHandlersAdded = false;
 
        public ImageLibraryContainer()
        {
@@ -211,60 +212,65 @@ namespace Touch
                if (preloadedPictures < this.fotoList.Count && !loader.IsBusy)
                {
                    stopLoading = false;
-                   loader.DoWork += new DoWorkEventHandler(delegate(object d, DoWorkEventArgs e)
+                   // The handlers stay on the worker, so they are added at its first start only.
+                   if (!loaderHandlersAdded)
                    {
-                       // Snapshot of the count; photos queued later are picked up by the restart
-                       // in RunWorkerCompleted.
-                       int j = fotoList.Count;
-
-                       // Iterations run concurrently, so photos reach thumbs in no fixed order;
-                       // the sorted view restores the order.
-                       Parallel.For(preloadedPictures, j, (i, loopState) =>
+                       loaderHandlersAdded = true;
+                       loader.DoWork += new DoWorkEventHandler(delegate(object d, DoWorkEventArgs e)
                        {
-                           // Break stops higher indices once unloaded or the app stops running;
-                           // lower ones may still finish.
-                           if (this.stopLoading || !(Application.Current as App).Running)
-                               loopState.Break();
+                           // Snapshot of the count; photos queued later are picked up by the restart
+                           // in RunWorkerCompleted.
+                           int j = fotoList.Count;
 
-                           try 
-                           { 
-                               var foto = this.fotoList[i];
-                               var bitmap = foto.Bitmap;
+                           // Iterations run concurrently, so photos reach thumbs in no fixed order;
+                           // the sorted view restores the order.
+                           Parallel.For(preloadedPictures, j, (i, loopState) =>
+                           {
+                               // Break stops higher indices once unloaded or the app stops running;
+                               // lower ones may still finish.
+                               if (this.stopLoading || !(Application.Current as App).Running)
+                                   loopState.Break();
 
-                               // thumbs is bound to the UI, so adds go through the dispatcher;
-                               // BeginInvoke keeps the loop from waiting on the UI thread.
-                               this.Dispatcher.BeginInvoke(DispatcherPriority.Background, new System.Windows.Forms.MethodInvoker(
+                               try 
+                               { 
+                                   var foto = this.fotoList[i];
+                                   var bitmap = foto.Bitmap;
+
+                                   // thumbs is bound to the UI, so adds go through the dispatcher;
+                                   // BeginInvoke keeps the loop from waiting on the UI thread.
+                                   this.Dispatcher.BeginInvoke(DispatcherPriority.Background, new System.Windows.Forms.MethodInvoker(
+                                                   delegate()
+                                                   {
+                                                       this.thumbs.Add(foto);
+                                                       if (!foto.CanAdd) libraryContainer.SetIsItemDataEnabled(foto, false);
+
+                                                       this.numPicturesLabel.Content = string.Format("{0} / {1}", thumbs.Count, totalPictures);
+                                                   })
+                                            );
+                               }
+                               catch { }
+                           });
+
+                           this.preloadedPictures = j;
+                           this.Dispatcher.Invoke(DispatcherPriority.Normal, new System.Windows.Forms.MethodInvoker(
                                                delegate()
                                                {
-                                                   this.thumbs.Add(foto);
-                                                   if (!foto.CanAdd) libraryContainer.SetIsItemDataEnabled(foto, false);
-
-                                                   this.numPicturesLabel.Content = string.Format("{0} / {1}", thumbs.Count, totalPictures);
+                                                   this.spinner.Visibility = Visibility.Hidden;
                                                })
                                         );
-                           }
-                           catch { }
                        });
 
-                       this.preloadedPictures = j;
-                       this.Dispatcher.Invoke(DispatcherPriority.Normal, new System.Windows.Forms.MethodInvoker(
-                                           delegate()
-                                           {
-                                               this.spinner.Visibility = Visibility.Hidden;
-                                           })
-                                    );
-                   });
-
-                   loader.RunWorkerCompleted += new RunWorkerCompletedEventHandler(delegate(object d, RunWorkerCompletedEventArgs e)
-                   {
-                       // A stopped load is not resumed; otherwise photos queued during the run
-                       // start another pass.
-                       if (!stopLoading)
+                       loader.RunWorkerCompleted += new RunWorkerCompletedEventHandler(delegate(object d, RunWorkerCompletedEventArgs e)
                        {
-                           if (preloadedPictures < fotoList.Count)
-                               loader.RunWorkerAsync();
-                       }
-                   });
+                           // A stopped load is not resumed; otherwise photos queued during the run
+                           // start another pass.
+                           if (!stopLoading)
+                           {
+                               if (preloadedPictures < fotoList.Count)
+                                   loader.RunWorkerAsync();
+                           }
+                       });
+                   }
 
                    loader.RunWorkerAsync();
                }
