@@ -56,10 +56,10 @@ namespace Touch
 
         public virtual void LoadBitmap(int decodeSize)
         {
-            // A cached image is reused only when this thumbnail last decoded at least as wide as
-            // the request. For example, after a 384 decode, a request for 192 reuses it, but a
-            // request for 512 decodes again.
-            if (cache.ContainsKey(cacheId) && lastDecodeSize >= decodeSize)
+            // A cached image is reused only when this thumbnail has a cacheId and last decoded at
+            // least as wide as the request. For example, after a 384 decode, a request for 192
+            // reuses it, but a request for 512 decodes again.
+            if (cacheId != -1 && cache.ContainsKey(cacheId) && lastDecodeSize >= decodeSize)
             {
                 bitmap = cache[cacheId];
             }
@@ -118,8 +118,8 @@ namespace Touch
             get { return groupName; }
         }
         /// <summary>
-        /// Shared by all thumbnails. Every thumbnail created without a cacheId uses the same key,
-        /// -1.
+        /// Shared by all thumbnails. Every thumbnail created without a cacheId stores under the same
+        /// key, -1, which is therefore never reused.
         /// </summary>
         protected static Dictionary<int, BitmapImage> cache = new Dictionary<int, BitmapImage>();
     }
