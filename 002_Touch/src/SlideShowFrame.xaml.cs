@@ -53,9 +53,8 @@ namespace Touch
                 {
                     if (value.IsFile)
                     {
-                        // The match is case-sensitive. Any other extension, including an
-                        // upper-case video extension, is loaded as an image.
-                        switch (Path.GetExtension(value.AbsolutePath))
+                        // The match ignores case. Any other extension is loaded as an image.
+                        switch (Path.GetExtension(value.AbsolutePath).ToLowerInvariant())
                         {
                             case ".avi":
                             case ".mp4":
