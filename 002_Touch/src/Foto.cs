@@ -23,6 +23,7 @@ namespace Touch
         {
             this.Dati                 = f;
             this.canAdd              = canAdd;
+            this.canRemove           = canRemove;
             this.Parent              = parent;
         }
 
