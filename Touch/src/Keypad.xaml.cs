@@ -31,7 +31,7 @@ namespace Touch
         private const byte VK_BACK = 0x08;
         private const byte VK_LEFT = 0x25;
         private const byte VK_RIGHT = 0x27;
-        private const uint KEYEVENTF_KEYUP = (uint)0x0002;
+        private const uint KEYEVENTF_KEYUP = 0x0002;
 
         // This function is used to produce the keystroke to the system
         [DllImport("user32.dll", CharSet = CharSet.Auto, CallingConvention = CallingConvention.StdCall)]
@@ -51,8 +51,7 @@ namespace Touch
         /// </summary>
         private void Grid_MouseDown(object sender, MouseButtonEventArgs e)
         {
-            Point p = new Point();
-            p = e.GetPosition(LayoutRoot);
+            Point p = e.GetPosition(LayoutRoot);
 
             // get relative x/y
             p.X /= LayoutRoot.ActualWidth;
@@ -79,8 +78,8 @@ namespace Touch
         /// </summary>
         private void SendKey(byte keyCode)
         {
-                keybd_event(keyCode, 0, 0, (System.UIntPtr)0);
-                keybd_event(keyCode, 0, KEYEVENTF_KEYUP, (System.UIntPtr)0);
+                keybd_event(keyCode, 0, 0, UIntPtr.Zero);
+                keybd_event(keyCode, 0, KEYEVENTF_KEYUP, UIntPtr.Zero);
         }
 
         /// <summary>

@@ -123,7 +123,7 @@ namespace Touch
         private void Grid_MouseDown(object sender, MouseButtonEventArgs e)
         {
             MainWindow window = ((MainWindow)System.Windows.Application.Current.MainWindow);
-            (window as MainWindow).PresentationToLoginTransition();
+            window.PresentationToLoginTransition();
         }
     }
 }
