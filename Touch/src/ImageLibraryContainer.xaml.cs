@@ -119,7 +119,7 @@ namespace Touch
                // Stack view gets a 10% margin; a width of 400 with a normalized width of 0.5 gives
                // 220.
                item.Width = container.Width * container.StackView.NormalizedTransitionSize.Width * 1.1;
-               item.Height = container.Height * container.StackView.NormalizedTransitionSize.Height * 1.1; ;
+               item.Height = container.Height * container.StackView.NormalizedTransitionSize.Height * 1.1;
 
                this.spinner.Visibility = Visibility.Hidden;
                this.numPicturesLabel.Visibility = Visibility.Hidden;
